@@ -8,7 +8,6 @@ using AForge;
 using AForge.Imaging;
 using AForge.Imaging.Filters;
 using AForge.Math.Geometry;
-using AForge.Imaging.ColorReduction;
 using Image = System.Drawing.Image;
 
 namespace KartenDetektor
@@ -57,7 +56,7 @@ namespace KartenDetektor
         {
             // Needs at least one file in samples\n, or files[0] throws. The first file is shown at
             // startup and removed, so each later click takes the next one.
-            files = Directory.GetFiles(Application.StartupPath + "\\samples\\n").ToList();
+            files = Directory.GetFiles(Path.Combine(Application.StartupPath, "samples", "n")).ToList();
             Bitmap bmp = (Bitmap)Image.FromFile(files[0]);
             analyzeCards(bmp);
             files.RemoveAt(0);
