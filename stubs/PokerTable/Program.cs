@@ -46,9 +46,10 @@ namespace PokerTable
         {
             string rank = card.Substring(0, card.Length - 1);
             char suit = card[card.Length - 1];
-            string symbol = "shdc".IndexOf(suit) < 0 ? null : "\u2660\u2665\u2666\u2663".Substring("shdc".IndexOf(suit), 1);
-            if (symbol == null || Array.IndexOf(new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10", "J", "Q", "K", "A" }, rank) < 0)
+            int suitIndex = "shdc".IndexOf(suit);
+            if (suitIndex < 0 || Array.IndexOf(new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10", "J", "Q", "K", "A" }, rank) < 0)
                 throw new ArgumentException("not a card: " + card);
+            string symbol = "\u2660\u2665\u2666\u2663".Substring(suitIndex, 1);
 
             g.FillRectangle(Brushes.White, left, top, 46, 66);
             Brush ink = suit == 'h' || suit == 'd' ? new SolidBrush(Color.FromArgb(200, 20, 30)) : Brushes.Black;
