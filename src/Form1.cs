@@ -59,6 +59,7 @@ namespace KartenDetektor
             files = Directory.GetFiles(Path.Combine(Application.StartupPath, "samples", "n")).ToList();
             Bitmap bmp = (Bitmap)Image.FromFile(files[0]);
             analyzeCards(bmp);
+            bmp.Dispose();
             files.RemoveAt(0);
         }
 
@@ -236,6 +237,7 @@ namespace KartenDetektor
             }
 
             g.Save();
+            g.Dispose();
 
             
             // Needs at least five cards, or the indexing throws. The order of cards follows the
@@ -351,7 +353,7 @@ namespace KartenDetektor
                 for (int y = 0; y < source.Height; y++)
                 {
                     Color pixel = source.GetPixel(x, y);
-                    float f = (pixel.R + pixel.B + pixel.B) / 3f;
+                    float f = (pixel.R + pixel.G + pixel.B) / 3f;
                     if (f >= thres)
                     {
                         minX = x;
@@ -365,7 +367,7 @@ namespace KartenDetektor
                 for (int y = 0; y < source.Height; y++)
                 {
                     Color pixel = source.GetPixel(x, y);
-                    float f = (pixel.R + pixel.B + pixel.B) / 3f;
+                    float f = (pixel.R + pixel.G + pixel.B) / 3f;
                     if (f >= thres)
                     {
                         maxX = x;
@@ -379,7 +381,7 @@ namespace KartenDetektor
                 for (int x = 0; x < source.Width; x++)
                 {
                     Color pixel = source.GetPixel(x, y);
-                    float f = (pixel.R + pixel.B + pixel.B) / 3f;
+                    float f = (pixel.R + pixel.G + pixel.B) / 3f;
                     if (f >= thres)
                     {
                         minY = y;
@@ -393,7 +395,7 @@ namespace KartenDetektor
                 for (int x = 0; x < source.Width; x++)
                 {
                     Color pixel = source.GetPixel(x, y);
-                    float f = (pixel.R + pixel.B + pixel.B) / 3f;
+                    float f = (pixel.R + pixel.G + pixel.B) / 3f;
                     if (f >= thres)
                     {
                         maxY = y;
@@ -419,6 +421,7 @@ namespace KartenDetektor
             {
                 Bitmap bmp = (Bitmap)Image.FromFile(files[0]);
                 analyzeCards(bmp);
+                bmp.Dispose();
                 files.RemoveAt(0);
             }
             else
