@@ -71,7 +71,7 @@ namespace KartenDetektor
             ResizeBilinear resizeFilter = new ResizeBilinear(1364, 726);
             // Scales every screenshot to one size so the fixed blob limits of 40 to 70 pixels mean
             // the same card size on every input.
-            inputBmp = resizeFilter.Apply((Bitmap)inputBmp);
+            inputBmp = resizeFilter.Apply(inputBmp);
 
             // Works on a copy so inputBmp keeps its colours for cutting out cards and for display.
             Bitmap bmp = inputBmp.Clone() as Bitmap;
@@ -83,14 +83,14 @@ namespace KartenDetektor
             cFilter.Red = new IntRange(250, 255);            
             cFilter.Green = new IntRange(250, 255);
             cFilter.Blue = new IntRange(250, 255);
-            cFilter.ApplyInPlace((Bitmap)bmp);
+            cFilter.ApplyInPlace(bmp);
 
             // Graustufenfilter und ThresholdFilter
             FiltersSequence filter = new FiltersSequence();
             filter.Add(Grayscale.CommonAlgorithms.BT709);
             filter.Add(new IterativeThreshold());
             // BlobCounter needs a binary image, hence grayscale followed by a threshold.
-            bmp = filter.Apply((Bitmap)bmp);
+            bmp = filter.Apply(bmp);
 
             // Nach Blobs (weiße Markierungen, im Fall auf weiße Spielkarten)
             // suchen und größeren herausfiltern
@@ -100,14 +100,14 @@ namespace KartenDetektor
             blobCounter.MinWidth = 40;
             blobCounter.MaxHeight = 70;
             blobCounter.MaxWidth = 70;
-            blobCounter.ProcessImage((Bitmap)bmp);
+            blobCounter.ProcessImage(bmp);
             List<Blob> blobs = blobCounter.GetObjectsInformation().ToList();
 
             // Außenkanten der Blobs, die wahrscheinlichen Kartenrände, einlesen,
             // entkrümmen, jeweils eine Karte zuschneiden
             blobs.RemoveRange(0, 2);
 
-            Graphics g = Graphics.FromImage((Bitmap)inputBmp);
+            Graphics g = Graphics.FromImage(inputBmp);
 
             foreach (Blob b in blobs)
             {
@@ -116,14 +116,14 @@ namespace KartenDetektor
                 QuadrilateralTransformation quadTransform = new QuadrilateralTransformation();
                 quadTransform.SourceQuadrilateral = corners;
                 quadTransform.AutomaticSizeCalculaton = true;
-                Bitmap cardBmp = quadTransform.Apply((Bitmap)inputBmp);
+                Bitmap cardBmp = quadTransform.Apply(inputBmp);
                 // Turns landscape cut-outs upright so every card is 200 by 300 in portrait before
                 // the corner crops.
                 if (cardBmp.Width > cardBmp.Height) cardBmp.RotateFlip(RotateFlipType.Rotate270FlipNone);
 
                 // Die Karten auf eine Standardgröße bringen
                 ResizeBilinear resizeFilter2 = new ResizeBilinear(200, 300);
-                cardBmp = resizeFilter2.Apply((Bitmap)cardBmp);
+                cardBmp = resizeFilter2.Apply(cardBmp);
 
                 Card c = new Card();
                 c.cardImg = cardBmp;
@@ -132,11 +132,11 @@ namespace KartenDetektor
                 Crop valueFilter = new Crop(new Rectangle(0, 0, 70, 60));
                 // The rank crop is 70 by 60, so every rank sample must fit inside it for template
                 // matching to accept it.
-                Bitmap valueBmp = valueFilter.Apply((Bitmap)cardBmp);
+                Bitmap valueBmp = valueFilter.Apply(cardBmp);
 
                 // Erneuter Grauwertfilter (sw, Mittelton (wird nicht hoch/runter gerundet)) auf die Kartenwert-
                 // und Farbbilder
-                valueBmp = filter.Apply((Bitmap)valueBmp);
+                valueBmp = filter.Apply(valueBmp);
 
                 // Die Werte in dem kleinen Kartenbild sollten also 0 und 255 sein, undefinierte Werte werden
                 // abgerundet (schwarz)
@@ -171,7 +171,7 @@ namespace KartenDetektor
                 {
                     // Template Matching, Suche nach dem besten Treffer durch
                     ExhaustiveTemplateMatching templateMatchFilter2 = new ExhaustiveTemplateMatching(0);
-                    TemplateMatch[] valueMatches = templateMatchFilter2.ProcessImage(c.identifierValueImg, (Bitmap)value.sample);
+                    TemplateMatch[] valueMatches = templateMatchFilter2.ProcessImage(c.identifierValueImg, value.sample);
                     if (valueMatches.Length > 0)
                     {
                         if (valueMatches[0].Similarity > similarity)
@@ -185,11 +185,11 @@ namespace KartenDetektor
                 // Nach gleichem Verfahren (wie bei den Kartenwerten) Kartenfarbe bestimmen
                 Crop suitFilter = new Crop(new Rectangle(0, 60, 70, 65));
                 // The suit region lies directly below the rank region, from y 60 to 125.
-                Bitmap suitBmp = suitFilter.Apply((Bitmap)cardBmp);
+                Bitmap suitBmp = suitFilter.Apply(cardBmp);
                 
                 // Erneuter Grauwertfilter (sw, Mittelton (wird nicht hoch/runter gerundet)) auf die Kartenwert-
                 // und Farbbilder
-                suitBmp = filter.Apply((Bitmap)suitBmp);
+                suitBmp = filter.Apply(suitBmp);
 
                 // Kartenpixelwert auf Vergleichbarkeit normalisieren, random size usw umgehen
                 suitBmp = normalizeForEqualityCheck(suitBmp);
@@ -242,41 +242,41 @@ namespace KartenDetektor
             
             // Needs at least five cards, or the indexing throws. The order of cards follows the
             // blob order after the first two were dropped.
-            pictureBoxSuit1.BackgroundImage = (Image)cards[0].identifierSuitImg;
+            pictureBoxSuit1.BackgroundImage = cards[0].identifierSuitImg;
             textBoxSuit1.Text = cards[0].suit;
-            pictureBoxSuit2.BackgroundImage = (Image)cards[1].identifierSuitImg;
+            pictureBoxSuit2.BackgroundImage = cards[1].identifierSuitImg;
             textBoxSuit2.Text = cards[1].suit;
-            pictureBoxSuit3.BackgroundImage = (Image)cards[2].identifierSuitImg;
+            pictureBoxSuit3.BackgroundImage = cards[2].identifierSuitImg;
             textBoxSuit3.Text = cards[2].suit;
-            pictureBoxSuit4.BackgroundImage = (Image)cards[3].identifierSuitImg;
+            pictureBoxSuit4.BackgroundImage = cards[3].identifierSuitImg;
             textBoxSuit4.Text = cards[3].suit;
-            pictureBoxSuit5.BackgroundImage = (Image)cards[4].identifierSuitImg;
+            pictureBoxSuit5.BackgroundImage = cards[4].identifierSuitImg;
             textBoxSuit5.Text = cards[4].suit;
 
-            pictureBoxValue1.BackgroundImage = (Image)cards[0].identifierValueImg;
+            pictureBoxValue1.BackgroundImage = cards[0].identifierValueImg;
             textBoxValue1.Text = cards[0].value;
-            pictureBoxValue2.BackgroundImage = (Image)cards[1].identifierValueImg;
+            pictureBoxValue2.BackgroundImage = cards[1].identifierValueImg;
             textBoxValue2.Text = cards[1].value;
-            pictureBoxValue3.BackgroundImage = (Image)cards[2].identifierValueImg;
+            pictureBoxValue3.BackgroundImage = cards[2].identifierValueImg;
             textBoxValue3.Text = cards[2].value;
-            pictureBoxValue4.BackgroundImage = (Image)cards[3].identifierValueImg;
+            pictureBoxValue4.BackgroundImage = cards[3].identifierValueImg;
             textBoxValue4.Text = cards[3].value;
-            pictureBoxValue5.BackgroundImage = (Image)cards[4].identifierValueImg;
+            pictureBoxValue5.BackgroundImage = cards[4].identifierValueImg;
             textBoxValue5.Text = cards[4].value;
 
-            pictureBoxCard1.BackgroundImage = (Image)cards[0].cardImg;
+            pictureBoxCard1.BackgroundImage = cards[0].cardImg;
             textBoxCard1.Text = cards[0].suit + '-' + cards[0].value;
-            pictureBoxCard2.BackgroundImage = (Image)cards[1].cardImg;
+            pictureBoxCard2.BackgroundImage = cards[1].cardImg;
             textBoxCard2.Text = cards[1].suit + '-' + cards[1].value;
-            pictureBoxCard3.BackgroundImage = (Image)cards[2].cardImg;
+            pictureBoxCard3.BackgroundImage = cards[2].cardImg;
             textBoxCard3.Text = cards[2].suit + '-' + cards[2].value;
-            pictureBoxCard4.BackgroundImage = (Image)cards[3].cardImg;
+            pictureBoxCard4.BackgroundImage = cards[3].cardImg;
             textBoxCard4.Text = cards[3].suit + '-' + cards[3].value;
-            pictureBoxCard5.BackgroundImage = (Image)cards[4].cardImg;
+            pictureBoxCard5.BackgroundImage = cards[4].cardImg;
             textBoxCard5.Text = cards[4].suit + '-' + cards[4].value;
 
-            pictureBoxScreenshot.BackgroundImage = (Image)inputBmp;
-            pictureBoxScreenshotProcessed.BackgroundImage = (Image)bmp;
+            pictureBoxScreenshot.BackgroundImage = inputBmp;
+            pictureBoxScreenshotProcessed.BackgroundImage = bmp;
 
             if (true)
             {
@@ -406,11 +406,11 @@ namespace KartenDetektor
             }
 
             Crop cropFilter = new Crop(new Rectangle(minX, minY, maxX-minX, maxY-minY));
-            Bitmap croppedCard = cropFilter.Apply((Bitmap)source);
+            Bitmap croppedCard = cropFilter.Apply(source);
 
             // 60x60 sind die Bildgrößen der Sample-Karten
             ResizeBilinear resizeFilter = new ResizeBilinear(60, 60);
-            return (resizeFilter.Apply((Bitmap)croppedCard));
+            return resizeFilter.Apply(croppedCard);
         }
 
         private void button1_Click(object sender, EventArgs e)
