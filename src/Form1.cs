@@ -306,15 +306,15 @@ namespace KartenDetektor
                 communityCards = communityCards.Trim();
                 // Calculate odds
                 double[] myOdds = new double[9];
-                double[] Odds2 = new double[9];
-                double ODDS = 0;
-                HoldemHand.Hand.HandPlayerOpponentOdds(playerCards, communityCards, ref myOdds, ref Odds2);
+                double[] opponentOdds = new double[9];
+                double odds = 0;
+                HoldemHand.Hand.HandPlayerOpponentOdds(playerCards, communityCards, ref myOdds, ref opponentOdds);
                 i = 0;
                 while (i < 9)
                 {
                     // Adds the nine hand-category results into one percentage. Results of 0.10,
                     // 0.25 and 0.05 with the rest zero give 40.0.
-                    ODDS += myOdds[i] * 100;
+                    odds += myOdds[i] * 100;
                     ++i;
                 }
                 /*
@@ -329,9 +329,9 @@ namespace KartenDetektor
                 7 pair
                 8 high card
                  */
-                // bOdds2 string aufbauen:
-                string boddS = string.Format("{0:##0.0}%", ODDS);
-                labelWahrscheinlichkeit.Text = "Wahrscheinlichkeit für\r\nSieg oder Split:\r\n\r\n"+boddS;
+                // oddsText aufbauen:
+                string oddsText = string.Format("{0:##0.0}%", odds);
+                labelWahrscheinlichkeit.Text = "Wahrscheinlichkeit für\r\nSieg oder Split:\r\n\r\n"+oddsText;
 
             }
 
