@@ -170,8 +170,8 @@ namespace KartenDetektor
                 foreach (Identifier value in values)
                 {
                     // Template Matching, Suche nach dem besten Treffer durch
-                    ExhaustiveTemplateMatching templateMatchFilter2 = new ExhaustiveTemplateMatching(0);
-                    TemplateMatch[] valueMatches = templateMatchFilter2.ProcessImage(c.identifierValueImg, value.sample);
+                    ExhaustiveTemplateMatching templateMatchFilter = new ExhaustiveTemplateMatching(0);
+                    TemplateMatch[] valueMatches = templateMatchFilter.ProcessImage(c.identifierValueImg, value.sample);
                     if (valueMatches.Length > 0)
                     {
                         if (valueMatches[0].Similarity > similarity)
@@ -210,8 +210,8 @@ namespace KartenDetektor
                 foreach (Identifier suit in suits)
                 {
                     // Template Matching, Suche nach dem besten Treffer durch
-                    ExhaustiveTemplateMatching templateMatchFilter2 = new ExhaustiveTemplateMatching(0);
-                    TemplateMatch[] suitMatches = templateMatchFilter2.ProcessImage(c.identifierSuitImg, normalizeForEqualityCheck(suit.sample));
+                    ExhaustiveTemplateMatching templateMatchFilter = new ExhaustiveTemplateMatching(0);
+                    TemplateMatch[] suitMatches = templateMatchFilter.ProcessImage(c.identifierSuitImg, normalizeForEqualityCheck(suit.sample));
                     if (suitMatches.Length > 0)
                     {
                         if (suitMatches[0].Similarity > similarity)
